@@ -14,8 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// Preserve keeps this class from being removed by managed code stripping. Without it, the
 	/// stubs below could be stripped together with the operator paths they exist to reference.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each Preserve method marks one operator as reachable. The method body is a list of

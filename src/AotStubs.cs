@@ -1,13 +1,8 @@
 using System;
 using TMPro;
-using UnityEngine.UIElements;
 using UnityEngine;
 using UnityEngine.Scripting;
 using Unity.VisualScripting;
-using UnityEngine.Networking;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.Video;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stripped along with its members.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// [Preserve] is repeated on every method because the class-level attribute alone is not

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Unity.VisualScripting.Generated.Aot;
+using UnityEngine.Scripting;
+using Xunit;
+
+public class AotStubsTests
+{
+    static IEnumerable<MethodInfo> Stubs() =>
+        typeof(AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
+
+    [Theory]
+    [InlineData("_op_Implicit")]
+    [InlineData("_op_Equality")]
+    [InlineData("_op_Inequality")]
+    public void EveryStubOfTheOperatorRunsToItsEnd(string suffix)
+    {
+        var stubs = Stubs().Where(stub => stub.Name.EndsWith(suffix)).ToList();
+
+        Assert.NotEmpty(stubs);
+        foreach (var stub in stubs)
+            stub.Invoke(null, null);
+    }
+
+    [Fact]
+    public void TheClassAndEveryStubArePreserved()
+    {
+        Assert.NotNull(typeof(AotStubs).GetCustomAttribute<PreserveAttribute>());
+        Assert.All(Stubs(), stub => Assert.NotNull(stub.GetCustomAttribute<PreserveAttribute>()));
+    }
+
+}
