@@ -5,6 +5,27 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs
     {
+        [Preserve]
+        public static void TMPro_Examples_VertexJitter_op_Implicit()
+        {
+            UnityEngine.Object a = default(UnityEngine.Object);
+            bool b = (bool)a;
+            StaticFunctionInvoker<UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            c.Invoke(null, a);
+            c.Invoke(null);
+        }
+
+        [Preserve]
+        public static void TMPro_Examples_VertexJitter_op_Equality()
+        {
+            UnityEngine.Object a = default(UnityEngine.Object);
+            UnityEngine.Object b = default(UnityEngine.Object);
+            bool c = a == b;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            d.Invoke(null, a, b);
+            d.Invoke(null);
+        }
+
         /// <summary>
         /// Preserve keeps this method through managed code stripping even though no shown code
         /// calls it. Without it the stub would be removed, and the operator and invoker references

@@ -9,6 +9,24 @@ namespace Unity.VisualScripting.Generated.Aot
     public partial class AotStubs
     {
 
+        // UnityEngine_UIElements_UIDocument_op_Implicit
+        [Preserve]
+        public static void UnityEngine_UIElements_UIDocument_op_Implicit()
+        {
+            UnityEngine.Object ua = null; var ur = (bool)ua;
+            StaticFunctionInvoker<UnityEngine.Object, bool> se = new(null); se.Invoke(null, ua);
+            se.Invoke(null);
+        }
+
+        // UnityEngine_UIElements_UIDocument_op_Equality
+        [Preserve]
+        public static void UnityEngine_UIElements_UIDocument_op_Equality()
+        {
+            UnityEngine.Object ua = null; UnityEngine.Object ub = null; var ur = ua == ub;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> se = new(null); se.Invoke(null, ua, ub);
+            se.Invoke(null);
+        }
+
         // UnityEngine_UIElements_UIDocument_op_Inequality
         [Preserve]
         public static void UnityEngine_UIElements_UIDocument_op_Inequality()
@@ -568,9 +586,16 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_Benchmark04_op_Equality()
         {
-            // Benchmark04 has only the truth-test and equality stubs in this class; no inequality
-            // stub for it appears here.
             UnityEngine.Object ua = null; UnityEngine.Object ub = null; var ur = ua == ub;
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> se = new(null); se.Invoke(null, ua, ub);
+            se.Invoke(null);
+        }
+
+        // TMPro_Examples_Benchmark04_op_Inequality
+        [Preserve]
+        public static void TMPro_Examples_Benchmark04_op_Inequality()
+        {
+            UnityEngine.Object ua = null; UnityEngine.Object ub = null; var ur = ua != ub;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> se = new(null); se.Invoke(null, ua, ub);
             se.Invoke(null);
         }

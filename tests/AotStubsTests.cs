@@ -30,4 +30,13 @@ public class AotStubsTests
         Assert.All(Stubs(), stub => Assert.NotNull(stub.GetCustomAttribute<PreserveAttribute>()));
     }
 
+    [Fact]
+    public void EveryTypeHasAllThreeOperatorStubs()
+    {
+        var perType = Stubs().GroupBy(stub => stub.Name.Substring(0, stub.Name.IndexOf("_op_")));
+
+        Assert.All(perType, type => Assert.Equal(
+            new[] { "_op_Equality", "_op_Implicit", "_op_Inequality" },
+            type.Select(stub => stub.Name.Substring(type.Key.Length)).OrderBy(op => op)));
+    }
 }
