@@ -171,9 +171,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			// The local's name differs from its siblings, but it references the same Object
-			// equality operator.
-			var bool_arg0_arg1 = (arg0 == arg1);
+			var bool_rectMask2D0_rectMask2D1 = (arg0 == arg1);
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			target.Invoke(null, arg0, arg1);
@@ -185,7 +183,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var bool_arg0_arg1 = (arg0 != arg1);
+			var bool_rectMask2D0_rectMask2D1 = (arg0 != arg1);
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			target.Invoke(null, arg0, arg1);
@@ -681,7 +679,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = default;
 			// The comparison binds to UnityEngine.Object's equality operator, as it does for the
 			// UI components.
-			var bool_arg0_arg1 = (arg0 == arg1);
+			var bool_eventSystem0_eventSystem1 = (arg0 == arg1);
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			target.Invoke(null, arg0, arg1);
@@ -693,7 +691,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
-			var bool_arg0_arg1 = (arg0 != arg1);
+			var bool_eventSystem0_eventSystem1 = (arg0 != arg1);
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			target.Invoke(null, arg0, arg1);
