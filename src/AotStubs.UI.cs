@@ -1,11 +1,5 @@
 using System;
-
-
-
-
-
 using UnityEngine;
-
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot
@@ -38,7 +32,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			// The Invoke call with one argument references the invoker's calling path for this
 			// signature, in addition to the constructed type.
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			// This call references the Invoke overload that takes no arguments beyond the target.
 			// The argument count must stay as shown, because each count references a different
@@ -87,7 +81,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -126,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -162,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -198,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -234,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -270,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -306,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -342,7 +336,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -378,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -414,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -450,7 +444,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -486,7 +480,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -522,7 +516,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -558,7 +552,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -595,7 +589,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -631,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -668,7 +662,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
@@ -706,7 +700,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var bool_arg0 = (bool)arg0;
 #pragma warning disable
 			var target = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			target.Invoke(null, (arg0));
+			target.Invoke(null, arg0);
 #pragma warning restore
 			target.Invoke(null);
 		}
