@@ -5,8 +5,9 @@ using UnityEngine.Scripting;
 namespace Unity.VisualScripting.Generated.Aot
 {
 	/// <summary>
-	/// Preserve keeps this class from being removed by managed code stripping. Without it, the
-	/// stubs below could be stripped together with the operator paths they exist to reference.
+	/// Preserve, on the class's declaration in VisualScripting.Generated_AotStubs.cs, keeps this
+	/// class from being removed by managed code stripping. Without it, the stubs below could be
+	/// stripped together with the operator paths they exist to reference.
 	/// </summary>
 	public partial class AotStubs
 	{
